@@ -120,17 +120,13 @@ namespace UnityEngine
         }
     }
 
-    public class Behaviour : Component
+    public class MonoBehaviour : Component
+    {
+    }
+
+    public class Canvas : Component
     {
         public bool enabled { get; set; } = true;
-    }
-
-    public class MonoBehaviour : Behaviour
-    {
-    }
-
-    public class Canvas : Behaviour
-    {
     }
 
     public class Renderer : Component
@@ -143,7 +139,7 @@ namespace UnityEngine
         public bool enabled { get; set; } = true;
     }
 
-    public class Animator : Behaviour
+    public class Animator : Component
     {
         // The state last played: there is no controller here, so any name is taken as it is.
         public string currentState { get; private set; }
