@@ -44,12 +44,12 @@ public class Scene
     }
 
     /// <summary>
-    /// The engine's first frame: Start on every script.
+    /// The engine's first frame: Start on every script that has one, the markers' handlers.
     /// </summary>
     public void Start()
     {
-        foreach (var root in roots.Take(3).Append(menu))
-            root.SendMessage("Start");
+        foreach (var handler in handlers)
+            handler.gameObject.SendMessage("Start");
     }
 
     /// <summary>
@@ -98,7 +98,7 @@ public class Scene
             if (child.gameObject.name == name)
                 return child.gameObject;
         var part = new GameObject(name);
-        part.transform.parent = parent.transform;
+        part.transform.SetParent(parent.transform);
         if (name == "buttons" || name == "title")
         {
             part.AddComponent<Canvas>();

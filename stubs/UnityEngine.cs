@@ -101,17 +101,10 @@ namespace UnityEngine
     public class Transform : Component, IEnumerable
     {
         readonly List<Transform> children = new List<Transform>();
-        Transform parentTransform;
 
-        public Transform parent
+        public void SetParent(Transform parent)
         {
-            get { return parentTransform; }
-            set
-            {
-                parentTransform?.children.Remove(this);
-                parentTransform = value;
-                value?.children.Add(this);
-            }
+            parent.children.Add(this);
         }
 
         public IEnumerator GetEnumerator()
