@@ -24,7 +24,7 @@ while (!quitting && (line = Console.ReadLine()) != null)
         var marker = scene.roots.Take(3).FirstOrDefault(root => root.name == words[0]);
         if (!marker)
             Console.WriteLine("unknown marker: " + words[0]);
-        else if (words.Length == 2 && Enum.TryParse(words[1], out TrackableBehaviour.Status status) && status.ToString() == words[1])
+        else if (words.Length == 2 && Enum.TryParse(words[1], out TrackableBehaviour.Status status) && Enum.IsDefined(status) && status.ToString() == words[1])
             marker.GetComponent<TrackableBehaviour>().ReportStatus(status);
         else
             Console.WriteLine("unknown status: " + string.Join(" ", words.Skip(1)));

@@ -33,14 +33,15 @@ namespace Vuforia
             handlers.Add(trackableEventHandler);
         }
 
-        // The tracker's report of this marker's status: every registered handler hears the
-        // previous and the new one.
+        // The tracker's report of this marker's status: when it changes, every registered handler
+        // hears the previous and the new one.
         public void ReportStatus(Status newStatus)
         {
             var previousStatus = currentStatus;
             currentStatus = newStatus;
-            foreach (var handler in handlers)
-                handler.OnTrackableStateChanged(previousStatus, newStatus);
+            if (newStatus != previousStatus)
+                foreach (var handler in handlers)
+                    handler.OnTrackableStateChanged(previousStatus, newStatus);
         }
     }
 }

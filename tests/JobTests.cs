@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using UnityEngine;
 using Vuforia;
@@ -106,6 +107,8 @@ public class JobTests
                 () => Report(marker, status));
             AssertSwitched(scene.roots[marker], true);
         }
+        // The same status once more is no change: nothing is replayed and no piece is reset.
+        Check(scene.handlers[marker], name => null, name => null, () => Report(marker, Status.EXTENDED_TRACKED));
     }
 
     [Theory, InlineData(0), InlineData(1), InlineData(2)]
@@ -159,6 +162,18 @@ public class JobTests
         scene.menu.SendMessage("quit");
         Application.quitting -= close;
         Assert.True(closed);
+    }
+
+    [Fact]
+    public void TheStartTakesOnlyTheNamesOfStatuses()
+    {
+        var output = new StringWriter();
+        var standardOutput = Console.Out;
+        Console.SetIn(new StringReader("target1 99\n"));
+        Console.SetOut(output);
+        typeof(Scene).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+        Console.SetOut(standardOutput);
+        Assert.Contains("unknown status: 99", output.ToString());
     }
 
     [Theory, InlineData(0), InlineData(1), InlineData(2)]
