@@ -21,7 +21,7 @@ while (!quitting && (line = Console.ReadLine()) != null)
     Console.WriteLine("> " + line);
     if (words[0].StartsWith("target"))
     {
-        var marker = scene.roots.Take(3).FirstOrDefault(root => root.name == words[0]);
+        var marker = scene.roots.FirstOrDefault(root => root.name == words[0]);
         if (!marker)
             Console.WriteLine("unknown marker: " + words[0]);
         else if (words.Length == 2 && Enum.TryParse(words[1], out TrackableBehaviour.Status status) && Enum.IsDefined(status) && status.ToString() == words[1])
